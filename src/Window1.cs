@@ -43,16 +43,16 @@ namespace ComboTest_WPF
 
         private List<Person> GetPerson()
         {
-            List<Country> con = new List<Country>();
-            con.Add(new Country() { Name = "Italy" });
-            con.Add(new Country() { Name = "Germany" });
-            con.Add(new Country() { Name = "France" });
-            con.Add(new Country() { Name = "USA" });
+            List<Country> countries = new List<Country>();
+            countries.Add(new Country() { Name = "Italy" });
+            countries.Add(new Country() { Name = "Germany" });
+            countries.Add(new Country() { Name = "France" });
+            countries.Add(new Country() { Name = "USA" });
 
             var result = new List<Person>();
-            result.Add(new Person() { PersonName = "Dave", Country = con[0] });
-            result.Add(new Person() { PersonName = "Robert", Country = con[1] });
-            result.Add(new Person() { PersonName = "Edison", Country = con[3] });
+            result.Add(new Person() { PersonName = "Dave", Country = countries[0] });
+            result.Add(new Person() { PersonName = "Robert", Country = countries[1] });
+            result.Add(new Person() { PersonName = "Edison", Country = countries[3] });
 
             return result;
 
@@ -64,12 +64,12 @@ namespace ComboTest_WPF
         /// </summary>
         private List<Country> GetCountries()
         {
-            List<Country> conn = new List<Country>();
-            conn.Add(new Country() { Name = "Italy" });
-            conn.Add(new Country() { Name = "Germany" });
-            conn.Add(new Country() { Name = "France" });
-            conn.Add(new Country() { Name = "USA" });
-            return conn;
+            List<Country> countries = new List<Country>();
+            countries.Add(new Country() { Name = "Italy" });
+            countries.Add(new Country() { Name = "Germany" });
+            countries.Add(new Country() { Name = "France" });
+            countries.Add(new Country() { Name = "USA" });
+            return countries;
 
         }
     }

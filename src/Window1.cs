@@ -18,10 +18,10 @@ namespace ComboTest_WPF
             InitializeComponent();
             this.RadGridView1.ItemsSource = this.GetPerson();
 
-            GridViewDataColumn dt = new GridViewDataColumn();
-            dt.DataMemberBinding = new Binding("PersonName");
-            dt.UniqueName = "PersonName";
-            dt.Header = "PersonName";
+            GridViewDataColumn nameColumn = new GridViewDataColumn();
+            nameColumn.DataMemberBinding = new Binding("PersonName");
+            nameColumn.UniqueName = "PersonName";
+            nameColumn.Header = "PersonName";
 
             GridViewComboBoxColumn comboColumn = new GridViewComboBoxColumn();
             // Cells match the drop-down by the name string, not by object, because the people and
